@@ -132,6 +132,8 @@ namespace Jaldavo.Transportation.URCS.Components
             sw.WriteLine(obj.Train.Acceleration);
             sw.WriteLine("# 列車減速度(m/s^2)");
             sw.WriteLine(obj.Train.Deceleration);
+            sw.WriteLine("# 減速度折減因子");
+            sw.WriteLine(obj.Train.BrakeEffect);
             sw.WriteLine("# 列車長度(m)");
             sw.WriteLine(obj.Train.Length);
             sw.WriteLine("# 乘載水準(prs/m^2)");
@@ -147,7 +149,7 @@ namespace Jaldavo.Transportation.URCS.Components
             sw.WriteLine("# 空間參考點個數");
             sw.WriteLine(obj.PlaceList.Count);
             sw.WriteLine("# 空間參考點型式  名稱  參數s");
-            sw.WriteLine("#   1.中間站          名稱  Gi Go Sx So v td Qs");
+            sw.WriteLine("#   1.中間站          名稱  Gi Go Sx So vi vj td Qs 逆行:Gi Go Sx So vi vj td Qs");
             sw.WriteLine("#   2.站前折返        名稱  Gf sp sc v vc td Qt 停靠不同股道");
             sw.WriteLine("#   3.站後折返        名稱  Gr sp1 sc sp2 vc td 停靠不同股道");
             sw.WriteLine("#   4.中央避車線折返  名稱  Gp sp1 sc sp2 vc td");
@@ -165,9 +167,18 @@ namespace Jaldavo.Transportation.URCS.Components
                     sw.WriteData(station.GradeOut);
                     sw.WriteData(station.DistanceToSignal);
                     sw.WriteData(station.Overlap);
+                    sw.WriteData(station.EarlierCruisingSpeed);
                     sw.WriteData(station.LaterCruisingSpeed);
                     sw.WriteData(station.DwellTime);
-                    sw.WriteLine(station.SafetyFactor);
+                    sw.WriteData(station.SafetyFactor);
+                    sw.WriteData(station.R_GradeIn);
+                    sw.WriteData(station.R_GradeOut);
+                    sw.WriteData(station.R_DistanceToSignal);
+                    sw.WriteData(station.R_Overlap);
+                    sw.WriteData(station.R_EarlierCruisingSpeed);
+                    sw.WriteData(station.R_LaterCruisingSpeed);
+                    sw.WriteData(station.R_DwellTime);
+                    sw.WriteLine(station.R_SafetyFactor);
                 }
                 else if (place is CFrontTurnback) // 若為站前折返
                 {
@@ -254,6 +265,7 @@ namespace Jaldavo.Transportation.URCS.Components
             #region Read Train Parameters
             sr.ReadData(ref dValue); obj.Train.Acceleration = dValue;
             sr.ReadData(ref dValue); obj.Train.Deceleration = dValue;
+            sr.ReadData(ref dValue); obj.Train.BrakeEffect = dValue;
             sr.ReadData(ref dValue); obj.Train.Length = dValue;
             sr.ReadData(ref iValue); obj.Train.LoadFactor = iValue;
             sr.ReadData(ref iValue); obj.Train.SeatSum = iValue;
@@ -279,9 +291,18 @@ namespace Jaldavo.Transportation.URCS.Components
                             sr.ReadData(ref dValue); place.GradeOut = dValue;
                             sr.ReadData(ref dValue); place.DistanceToSignal = dValue;
                             sr.ReadData(ref dValue); place.Overlap = dValue;
+                            sr.ReadData(ref dValue); place.EarlierCruisingSpeed = dValue;
                             sr.ReadData(ref dValue); place.LaterCruisingSpeed = dValue;
                             sr.ReadData(ref iValue); place.DwellTime = iValue;
                             sr.ReadData(ref dValue); place.SafetyFactor = dValue;
+                            sr.ReadData(ref dValue); place.R_GradeIn = dValue;
+                            sr.ReadData(ref dValue); place.R_GradeOut = dValue;
+                            sr.ReadData(ref dValue); place.R_DistanceToSignal = dValue;
+                            sr.ReadData(ref dValue); place.R_Overlap = dValue;
+                            sr.ReadData(ref dValue); place.R_EarlierCruisingSpeed = dValue;
+                            sr.ReadData(ref dValue); place.R_LaterCruisingSpeed = dValue;
+                            sr.ReadData(ref iValue); place.R_DwellTime = iValue;
+                            sr.ReadData(ref dValue); place.R_SafetyFactor = dValue;
                             obj.PlaceList.Add(place);
                             break;
                         }

@@ -28,6 +28,27 @@ namespace URCS.Tests
         }
 
         [Fact]
+        public void TextFileReadsBackEveryValueAndTheSameCapacities()
+        {
+            CCase original = CaseFactory.FullCase();
+            string file = Path.Combine(dir, "case.urc");
+
+            CIO.SaveTextFile(file, original);
+            CCase read = CIO.LoadTextFile(file);
+
+            CaseFactory.AssertSameCase(original, read);
+            for (int i = 0; i < original.PlaceList.Count; i++)
+            {
+                CapResult before = original.PlaceList[i].CalCap(original.Global, original.Train);
+                CapResult after = read.PlaceList[i].CalCap(read.Global, read.Train);
+                Assert.Equal(before.headway, after.headway, 9);
+                Assert.Equal(before.achieveCap, after.achieveCap);
+            }
+            CStation station = (CStation)read.PlaceList[0];
+            Assert.Equal(((CStation)original.PlaceList[0]).CalRTs(original.Global, original.Train), station.CalRTs(read.Global, read.Train), 9);
+        }
+
+        [Fact]
         public void TextFilePassesOverAPlaceOfUnknownKind()
         {
             CCase original = new CCase { Global = CaseFactory.Global(), Train = CaseFactory.Train() };
