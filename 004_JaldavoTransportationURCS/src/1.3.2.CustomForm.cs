@@ -1,5 +1,4 @@
 using System;
-using C1.Win.C1FlexGrid;
 using System.Windows.Forms;
 
 namespace Jaldavo.Transportation.URCS

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Jaldavo.Transportation.URCS
 {
-    public class CustomForm : Form
+    public partial class CustomForm : Form
     {
         private TextBox tbTrainBrakeEffect;
         private TextBox tbTrainLoadFactor;

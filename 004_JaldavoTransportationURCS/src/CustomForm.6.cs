@@ -4,20 +4,11 @@ using System.IO.Ports;
 using System.Net.Sockets;
 using System.Timers;
 using System.Windows.Forms;
-using C1.C1Excel;
-using C1.Win.C1Input;
 using System.Data.SqlClient;
-using C1.Win.C1Chart;
-using C1.Win.C1FlexGrid;
 using System.ComponentModel;
 using System.Data.Common;
 using Microsoft.Win32;
 using System.Media;
-using Jaldavo.Utility;
-using Jaldavo.Transportation.TOCS.BO;
-using Jaldavo.Transportation.TOCS;
-using Jaldavo.Transportation.TOCS.Core;
-using C1.Win.C1List;//使用C1FlexGrid一定要Using的命名空間   
 #pragma warning disable 612
 
 namespace Jaldavo.Transportation.URCS

@@ -13,8 +13,8 @@ namespace Jaldavo.Transportation.URCS
 
             try
             {
-                // EndsWith is case-sensitive, so "plan.URC" is treated as if no file were given.
-                if (args.Length > 0 && args[0].EndsWith(".urc"))
+                // The extension is compared without regard to case, so "plan.URC" opens too.
+                if (args.Length > 0 && args[0].EndsWith(".urc", StringComparison.OrdinalIgnoreCase))
                 {
                     Application.Run(new MainForm(args[0]));
                 }

@@ -9,13 +9,13 @@ namespace Jaldavo.Transportation.URCS
     {
         /// <summary>
         /// Shows the stored values of obj only when it is a front turnback of place type
-        /// f1TurnbackTrack. A null or any other place gets the configured defaults, so the editor
+        /// FrontTurnback. A null or any other place gets the configured defaults, so the editor
         /// always opens filled.
         /// </summary>
         public ucEditFTurnback(CPlace obj)
         {
             InitializeComponent();
-            if (obj != null && obj.GetPlaceType() == PlaceType.f1TurnbackTrack)
+            if (obj != null && obj.GetPlaceType() == PlaceType.FrontTurnback)
             {
                 // F2 rounds for display, e.g. 3.14159 shows as "3.14". The getters parse the text,
                 // so an untouched field returns the rounded value, not the stored one.

@@ -74,8 +74,8 @@ namespace Jaldavo.Transportation.URCS
             this.label8 = new Label();
             this.label9 = new Label();
             this.label10 = new Label();
-            this.errorProvider.BeginInit();
-            this.pictureBox.BeginInit();
+            ((ISupportInitialize)this.errorProvider).BeginInit();
+            ((ISupportInitialize)this.pictureBox).BeginInit();
             base.SuspendLayout();
             this.errorProvider.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             this.errorProvider.ContainerControl = this;
@@ -266,8 +266,8 @@ namespace Jaldavo.Transportation.URCS
             base.Controls.Add(this.pictureBox);
             base.Name = "ucEditJunction";
             base.Size = new System.Drawing.Size(0x316, 368);
-            this.errorProvider.EndInit();
-            this.pictureBox.EndInit();
+            ((ISupportInitialize)this.errorProvider).EndInit();
+            ((ISupportInitialize)this.pictureBox).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
         }

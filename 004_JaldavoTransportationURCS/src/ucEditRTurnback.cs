@@ -16,7 +16,7 @@ namespace Jaldavo.Transportation.URCS
         {
             InitializeComponent();
 
-            if (obj != null && obj.GetPlaceType() == PlaceType.RTURNBACK)
+            if (obj != null && obj.GetPlaceType() == PlaceType.RearTurnback)
             {
                 // "F2" keeps two decimals, so a stored 1.256 shows as "1.26" and the property
                 // later reads back 1.26, not the stored value.
