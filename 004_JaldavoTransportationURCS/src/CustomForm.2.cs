@@ -72,11 +72,6 @@ namespace Jaldavo.Transportation.URCS
                 Properties.Settings.Default.JunctionSafetyFactorMainDefault = double.Parse(tbJunctionSafetyFactorMain.Text);
                 Properties.Settings.Default.JunctionSafetyFactorSideDefault = double.Parse(tbJunctionSafetyFactorSide.Text);
                 Properties.Settings.Default.JunctionRatioMainDefault = double.Parse(tbJunctionRatioMain.Text);
-                // Save writes the settings values held at this point, which is the defaults
-                // assigned above. The limit assignments that follow come after this call in the
-                // same handler.
-                Properties.Settings.Default.Save();
-
                 // Each parameter has a lower and an upper limit stored as a separate pair, and
                 // they are parsed as the same numeric type as that parameter's default. No
                 // comparison between a limit pair, or between a default and its limits, happens
@@ -185,6 +180,9 @@ namespace Jaldavo.Transportation.URCS
                 Properties.Settings.Default.JunctionSafetyFactorSideUpperbound = double.Parse(tbJunctionSafetyFactorSideUB.Text);
                 Properties.Settings.Default.JunctionRatioMainLowerbound = double.Parse(tbJunctionRatioMainLB.Text);
                 Properties.Settings.Default.JunctionRatioMainUpperbound = double.Parse(tbJunctionRatioMainUB.Text);
+                // Save runs after every default and limit above is assigned, so all of them reach
+                // the user config file.
+                Properties.Settings.Default.Save();
             }
         }
     }

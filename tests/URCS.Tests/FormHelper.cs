@@ -41,28 +41,34 @@ namespace URCS.Tests
         }
 
         /// <summary>
+        /// Runs the action and hands every modal window it opens to drive, once each.
+        /// </summary>
+        public static void DriveDialogs(Action action, Action<Form> drive)
+        {
+            List<Form> seen = new List<Form>();
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !seen.Contains(f)).ToList())
+                    {
+                        seen.Add(f);
+                        drive(f);
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        /// <summary>
         /// Runs the action and closes every modal window it opens (a message box), returning
         /// their captions.
         /// </summary>
         public static List<string> CloseDialogs(Action action)
         {
             List<string> captions = new List<string>();
-            using (Timer timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (f.Modal)
-                        {
-                            captions.Add(f.Text);
-                            f.Close();
-                        }
-                    }
-                };
-                timer.Start();
-                action();
-            }
+            DriveDialogs(action, f => { captions.Add(f.Text); f.Close(); });
             return captions;
         }
     }
