@@ -28,9 +28,11 @@ namespace Jaldavo.Transportation.URCS
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.calculateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip = new System.Windows.Forms.ToolStrip();
             this.tsbCalculate = new System.Windows.Forms.ToolStripButton();
+            this.tsbSA = new System.Windows.Forms.ToolStripButton();
             this.grpGlobal = new System.Windows.Forms.GroupBox();
             this.grpTrain = new System.Windows.Forms.GroupBox();
             this.grpPlaces = new System.Windows.Forms.GroupBox();
@@ -154,9 +156,17 @@ namespace Jaldavo.Transportation.URCS
             // toolsToolStripMenuItem
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.saToolStripMenuItem,
             this.optionsToolStripMenuItem});
             this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
             this.toolsToolStripMenuItem.Text = "工具(&T)";
+            // 
+            // saToolStripMenuItem
+            // 
+            this.saToolStripMenuItem.Image = global::Jaldavo.Transportation.URCS.Properties.Resources.SA;
+            this.saToolStripMenuItem.Name = "saToolStripMenuItem";
+            this.saToolStripMenuItem.Text = "敏感度分析(&S)...";
+            this.saToolStripMenuItem.Click += new System.EventHandler(this.SensitivityAnalysis);
             // 
             // optionsToolStripMenuItem
             // 
@@ -167,7 +177,8 @@ namespace Jaldavo.Transportation.URCS
             // toolStrip
             // 
             this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tsbCalculate});
+            this.tsbCalculate,
+            this.tsbSA});
             this.toolStrip.Location = new System.Drawing.Point(0, 24);
             this.toolStrip.Name = "toolStrip";
             this.toolStrip.Size = new System.Drawing.Size(1172, 25);
@@ -179,6 +190,13 @@ namespace Jaldavo.Transportation.URCS
             this.tsbCalculate.Name = "tsbCalculate";
             this.tsbCalculate.Text = "計算";
             this.tsbCalculate.Click += new System.EventHandler(this.Calculate);
+            // 
+            // tsbSA
+            // 
+            this.tsbSA.Image = global::Jaldavo.Transportation.URCS.Properties.Resources.SA;
+            this.tsbSA.Name = "tsbSA";
+            this.tsbSA.Text = "敏感度分析";
+            this.tsbSA.Click += new System.EventHandler(this.SensitivityAnalysis);
             // 
             // grpGlobal
             // 
@@ -639,9 +657,11 @@ namespace Jaldavo.Transportation.URCS
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem calculateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
         private System.Windows.Forms.ToolStrip toolStrip;
         private System.Windows.Forms.ToolStripButton tsbCalculate;
+        private System.Windows.Forms.ToolStripButton tsbSA;
         private System.Windows.Forms.GroupBox grpGlobal;
         private System.Windows.Forms.GroupBox grpTrain;
         private System.Windows.Forms.GroupBox grpPlaces;
