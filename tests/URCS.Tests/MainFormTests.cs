@@ -60,6 +60,13 @@ namespace URCS.Tests
             Assert.Equal(c.PlaceList.Select(p => p.Name), Find<ListBox>(form, "lbPlaces").Items.Cast<string>());
             Assert.Equal("0.15", Find<TextBox>(form, "tbMarginRate").Text);
             Assert.Equal("264.5", Find<TextBox>(form, "tbTrainStandArea").Text);
+
+            // 新增 starts over from the settings' defaults.
+            ((ToolStripMenuItem)Find<MenuStrip>(form, "menuStrip").Items["fileToolStripMenuItem"]).DropDownItems["newToolStripMenuItem"].PerformClick();
+            Assert.Empty(Find<ListBox>(form, "lbPlaces").Items);
+            Assert.Empty(Project(form).PlaceList);
+            Assert.Equal(Settings.Default.TrainStandAreaDefault.ToString(), Find<TextBox>(form, "tbTrainStandArea").Text);
+            Assert.Equal(Resources.ApplicationName + " - 未命名", form.Text);
         }
 
         [Fact]
