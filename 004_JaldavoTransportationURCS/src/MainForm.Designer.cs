@@ -250,6 +250,7 @@ namespace Jaldavo.Transportation.URCS
             // tbInterchangeTime
             // 
             this.tbInterchangeTime.Location = new System.Drawing.Point(250, 22);
+            this.tbInterchangeTime.MaxLength = 9;
             this.tbInterchangeTime.Name = "tbInterchangeTime";
             this.tbInterchangeTime.Size = new System.Drawing.Size(65, 22);
             this.tbInterchangeTime.TabIndex = 1;
@@ -269,6 +270,7 @@ namespace Jaldavo.Transportation.URCS
             // tbReactionTime
             // 
             this.tbReactionTime.Location = new System.Drawing.Point(250, 48);
+            this.tbReactionTime.MaxLength = 9;
             this.tbReactionTime.Name = "tbReactionTime";
             this.tbReactionTime.Size = new System.Drawing.Size(65, 22);
             this.tbReactionTime.TabIndex = 3;
@@ -288,6 +290,7 @@ namespace Jaldavo.Transportation.URCS
             // tbMarginRate
             // 
             this.tbMarginRate.Location = new System.Drawing.Point(250, 74);
+            this.tbMarginRate.MaxLength = 9;
             this.tbMarginRate.Name = "tbMarginRate";
             this.tbMarginRate.Size = new System.Drawing.Size(65, 22);
             this.tbMarginRate.TabIndex = 5;
@@ -307,6 +310,7 @@ namespace Jaldavo.Transportation.URCS
             // tbTrainPHF
             // 
             this.tbTrainPHF.Location = new System.Drawing.Point(250, 100);
+            this.tbTrainPHF.MaxLength = 9;
             this.tbTrainPHF.Name = "tbTrainPHF";
             this.tbTrainPHF.Size = new System.Drawing.Size(65, 22);
             this.tbTrainPHF.TabIndex = 7;
@@ -326,6 +330,7 @@ namespace Jaldavo.Transportation.URCS
             // tbTrainLength
             // 
             this.tbTrainLength.Location = new System.Drawing.Point(250, 22);
+            this.tbTrainLength.MaxLength = 9;
             this.tbTrainLength.Name = "tbTrainLength";
             this.tbTrainLength.Size = new System.Drawing.Size(65, 22);
             this.tbTrainLength.TabIndex = 1;
@@ -345,6 +350,7 @@ namespace Jaldavo.Transportation.URCS
             // tbTrainAcceleration
             // 
             this.tbTrainAcceleration.Location = new System.Drawing.Point(250, 48);
+            this.tbTrainAcceleration.MaxLength = 9;
             this.tbTrainAcceleration.Name = "tbTrainAcceleration";
             this.tbTrainAcceleration.Size = new System.Drawing.Size(65, 22);
             this.tbTrainAcceleration.TabIndex = 3;
@@ -364,6 +370,7 @@ namespace Jaldavo.Transportation.URCS
             // tbTrainDeceleration
             // 
             this.tbTrainDeceleration.Location = new System.Drawing.Point(250, 74);
+            this.tbTrainDeceleration.MaxLength = 9;
             this.tbTrainDeceleration.Name = "tbTrainDeceleration";
             this.tbTrainDeceleration.Size = new System.Drawing.Size(65, 22);
             this.tbTrainDeceleration.TabIndex = 5;
@@ -383,6 +390,7 @@ namespace Jaldavo.Transportation.URCS
             // tbTrainBrakeEffect
             // 
             this.tbTrainBrakeEffect.Location = new System.Drawing.Point(250, 100);
+            this.tbTrainBrakeEffect.MaxLength = 9;
             this.tbTrainBrakeEffect.Name = "tbTrainBrakeEffect";
             this.tbTrainBrakeEffect.Size = new System.Drawing.Size(65, 22);
             this.tbTrainBrakeEffect.TabIndex = 7;
@@ -402,6 +410,7 @@ namespace Jaldavo.Transportation.URCS
             // tbTrainSeatSum
             // 
             this.tbTrainSeatSum.Location = new System.Drawing.Point(250, 126);
+            this.tbTrainSeatSum.MaxLength = 9;
             this.tbTrainSeatSum.Name = "tbTrainSeatSum";
             this.tbTrainSeatSum.Size = new System.Drawing.Size(65, 22);
             this.tbTrainSeatSum.TabIndex = 9;
@@ -421,6 +430,7 @@ namespace Jaldavo.Transportation.URCS
             // tbTrainStandArea
             // 
             this.tbTrainStandArea.Location = new System.Drawing.Point(250, 152);
+            this.tbTrainStandArea.MaxLength = 9;
             this.tbTrainStandArea.Name = "tbTrainStandArea";
             this.tbTrainStandArea.Size = new System.Drawing.Size(65, 22);
             this.tbTrainStandArea.TabIndex = 11;
@@ -440,6 +450,7 @@ namespace Jaldavo.Transportation.URCS
             // tbTrainLoadFactor
             // 
             this.tbTrainLoadFactor.Location = new System.Drawing.Point(250, 178);
+            this.tbTrainLoadFactor.MaxLength = 9;
             this.tbTrainLoadFactor.Name = "tbTrainLoadFactor";
             this.tbTrainLoadFactor.Size = new System.Drawing.Size(65, 22);
             this.tbTrainLoadFactor.TabIndex = 13;
