@@ -6,7 +6,7 @@ namespace Jaldavo.Transportation.PlanningModule
     /// Static helpers for validating user input text; each returns false on an out-of-range value
     /// rather than throwing, except when parsing fails.
     /// </summary>
-    class ValidateInput
+    public class ValidateInput
     {
         #region 1. 驗證格式 +Formate(string input, string pattern)
         /// <summary>

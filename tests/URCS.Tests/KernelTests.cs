@@ -1,4 +1,6 @@
+using System.IO;
 using System.Linq;
+using Jaldavo.Transportation.PlanningModule;
 using Jaldavo.Transportation.PlanningModule.Components;
 using Xunit;
 
@@ -61,6 +63,39 @@ namespace URCS.Tests
                 + "營運列車數(列),7\r\n備用列車數(列),1\r\n車隊規模(列),8\r\n", k.CreateOutputString(","));
             k.Type = PlanType.MAX_HEADWAY;
             Assert.Equal("最大營運班距計算結果\r\n最大營運班距(秒),150\r\n區間名稱,乘載率(%)\r\nS0,0.71\r\n", k.CreateOutputString(","));
+        }
+
+        [Fact]
+        public void ValidateInputIncludesOrExcludesEachBound()
+        {
+            Assert.True(ValidateInput.IntBoundary("1", 1, 5, true, true));
+            Assert.False(ValidateInput.IntBoundary("1", 1, 5, false, true));
+            Assert.True(ValidateInput.IntBoundary("5", 1, 5, true, true));
+            Assert.False(ValidateInput.IntBoundary("5", 1, 5, true, false));
+            Assert.True(ValidateInput.DblBoundary("0.25", 0.25, 1.0, true, true));
+            Assert.False(ValidateInput.DblBoundary("0.25", 0.25, 1.0, false, true));
+            Assert.True(ValidateInput.DblBoundary("1.0", 0.25, 1.0, true, true));
+            Assert.False(ValidateInput.DblBoundary("1.0", 0.25, 1.0, true, false));
+            Assert.True(ValidateInput.Formate("1:05:30", @"^\d+:\d+:\d+$"));
+            Assert.False(ValidateInput.Formate("0:45", @"^\d+:\d+:\d+$"));
+        }
+
+        [Fact]
+        public void ExampleRefusesAValueOutsideItsRangeBeforeKernel()
+        {
+            StringWriter output = new StringWriter();
+            TextWriter console = System.Console.Out;
+            System.Console.SetOut(output);
+            int[] codes = {
+                PlanningExample.Program.Main(new[] { "0:45:00", "0", "20", "North=25000" }),
+                PlanningExample.Program.Main(new[] { "0:45", "150", "20", "North=25000" }),
+                PlanningExample.Program.Main(new[] { "1:05:30", "180", "10", "A-B=30000" }) };
+            System.Console.SetOut(console);
+            Assert.Equal(new[] { 1, 1, 0 }, codes);
+            string[] lines = output.ToString().Split('\n');
+            Assert.Equal("營運班距(秒)須為 1 到 2147483647 的整數: 0", lines[0].TrimEnd());
+            Assert.StartsWith("運行往返時間須為", lines[1]);
+            Assert.Equal("車隊規模(列)\t25", lines[8].TrimEnd());
         }
     }
 }
