@@ -200,7 +200,8 @@ namespace Jaldavo.Transportation.PlanningModule.Components
             int unitArea = seatSum + (int)(standArea * loadRatio);
             unitArea = (int)(unitArea * trainPHF);
             ExpectTraffic mls = FindMLS();
-            int hourTrain = mls.traffic / unitArea + 1;
+            // A train with no room serves no headway: 3600 / int.MaxValue makes maxHeadway 0 below.
+            int hourTrain = unitArea > 0 ? mls.traffic / unitArea + 1 : int.MaxValue;
             // Becomes 0 once more than 240 trains per hour are needed, because 3600/241 < 15.
             maxHeadway = 3600 / hourTrain / 15 * 15;
             if (maxHeadway <= 0)
@@ -308,8 +309,8 @@ namespace Jaldavo.Transportation.PlanningModule.Components
                     sb.Append("區間名稱" + sep + "乘載率(%)\r\n");
                     foreach (LoadFactor f in factorList)
                     {
-                        // The factor is written as stored, a ratio with two decimals.
-                        sb.Append(f.sectionName + sep + f.factor.ToString("F2") + "\r\n");
+                        // The stored ratio is written as a percent with two decimals.
+                        sb.Append(f.sectionName + sep + (f.factor * 100).ToString("F2") + "\r\n");
                     }
                     break;
                 default:

@@ -49,6 +49,13 @@ namespace URCS.Tests
             Assert.False(k.CalMaxHeadway());
             Assert.Equal(0, k.MaxHeadway);
             Assert.Empty(k.FactorList);
+
+            // A train with no room at all carries nobody, so no headway serves the traffic.
+            k = Plan(30000);
+            k.SeatSum = 0;
+            k.StandArea = 0;
+            Assert.False(k.CalMaxHeadway());
+            Assert.Equal(0, k.MaxHeadway);
         }
 
         [Fact]
@@ -62,7 +69,7 @@ namespace URCS.Tests
             Assert.Equal("車隊規模計算結果\r\n運行往返時間,0:30:0\r\n營運班距(秒),300\r\n車輛備用率(%),10\r\n"
                 + "營運列車數(列),7\r\n備用列車數(列),1\r\n車隊規模(列),8\r\n", k.CreateOutputString(","));
             k.Type = PlanType.MAX_HEADWAY;
-            Assert.Equal("最大營運班距計算結果\r\n最大營運班距(秒),150\r\n區間名稱,乘載率(%)\r\nS0,0.71\r\n", k.CreateOutputString(","));
+            Assert.Equal("最大營運班距計算結果\r\n最大營運班距(秒),150\r\n區間名稱,乘載率(%)\r\nS0,71.43\r\n", k.CreateOutputString(","));
         }
 
         [Fact]
