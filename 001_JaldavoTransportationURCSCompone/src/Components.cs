@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml;
 using System.Xml.Serialization;
@@ -89,8 +90,14 @@ namespace Jaldavo.Transportation.URCS.Components
         {
             BinaryFormatter formatter = new BinaryFormatter();
             FileStream stream = new FileStream(fileName, FileMode.Create);
-            formatter.Serialize(stream, obj);
-            stream.Close();
+            try
+            {
+                formatter.Serialize(stream, obj);
+            }
+            finally
+            {
+                stream.Close();
+            }
         }
         #endregion
 
@@ -98,10 +105,35 @@ namespace Jaldavo.Transportation.URCS.Components
         public static CCase Deserialize(string fileName)
         {
             BinaryFormatter formatter = new BinaryFormatter();
+            // 只接受CCase本身的型別
+            formatter.Binder = new CaseBinder();
             FileStream stream = new FileStream(fileName, FileMode.Open);
-            CCase obj = (CCase)formatter.Deserialize(stream);
-            stream.Close();
+            CCase obj;
+            try
+            {
+                obj = (CCase)formatter.Deserialize(stream);
+            }
+            finally
+            {
+                stream.Close();
+            }
             return obj;
+        }
+
+        /// <summary>
+        /// Lets the binary reader make only the types a CCase is built of: those of this library
+        /// and the place list. Any other type in the file is refused before it is made.
+        /// </summary>
+        private sealed class CaseBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = typeName.StartsWith(typeof(List<CPlace>).Namespace + ".List`1[[" + typeof(CPlace).FullName + ",")
+                    ? typeof(List<CPlace>) : typeof(CCase).Assembly.GetType(typeName);
+                if (type == null)
+                    throw new SerializationException("不支援的型別: " + typeName);
+                return type;
+            }
         }
         #endregion
         #region Read and Write URCS File
@@ -252,142 +284,147 @@ namespace Jaldavo.Transportation.URCS.Components
 
             CCase obj = new CCase();
 
-            // 讀取數值暫存區
-            int iValue = 0;
-            double dValue = 0;
-
-            #region Read Global Parameters
-            sr.ReadData(ref iValue); obj.Global.ReactionTime = iValue;
-            sr.ReadData(ref iValue); obj.Global.InterchangeTime = iValue;
-            sr.ReadData(ref dValue); obj.Global.MarginRate = dValue;
-            sr.ReadData(ref dValue); obj.Global.TrainPHF = dValue;
-            #endregion
-            #region Read Train Parameters
-            sr.ReadData(ref dValue); obj.Train.Acceleration = dValue;
-            sr.ReadData(ref dValue); obj.Train.Deceleration = dValue;
-            sr.ReadData(ref dValue); obj.Train.BrakeEffect = dValue;
-            sr.ReadData(ref dValue); obj.Train.Length = dValue;
-            sr.ReadData(ref iValue); obj.Train.LoadFactor = iValue;
-            sr.ReadData(ref iValue); obj.Train.SeatSum = iValue;
-            sr.ReadData(ref dValue); obj.Train.StandArea = dValue;
-            #endregion
-            #region Read Space Point Parameters
-            int total = 0, type = 0;// 空間參考點總數、空間參考點型式
-            string name = null;    // 空間參考點名稱
-            sr.ReadData(ref total);
-            // 讀取每個空間參考點資料
-            for (int i = 0; i < total; i++)
+            try
             {
-                sr.ReadData(ref type);
-                switch (type)
-                {
-                    case 1: // 中間站
-                        #region Read Middle Station Parameters
-                        {
-                            // 暫存變數
-                            CStation place = new CStation();
-                            sr.ReadData(ref name); place.Name = name;
-                            sr.ReadData(ref dValue); place.GradeIn = dValue;
-                            sr.ReadData(ref dValue); place.GradeOut = dValue;
-                            sr.ReadData(ref dValue); place.DistanceToSignal = dValue;
-                            sr.ReadData(ref dValue); place.Overlap = dValue;
-                            sr.ReadData(ref dValue); place.EarlierCruisingSpeed = dValue;
-                            sr.ReadData(ref dValue); place.LaterCruisingSpeed = dValue;
-                            sr.ReadData(ref iValue); place.DwellTime = iValue;
-                            sr.ReadData(ref dValue); place.SafetyFactor = dValue;
-                            sr.ReadData(ref dValue); place.R_GradeIn = dValue;
-                            sr.ReadData(ref dValue); place.R_GradeOut = dValue;
-                            sr.ReadData(ref dValue); place.R_DistanceToSignal = dValue;
-                            sr.ReadData(ref dValue); place.R_Overlap = dValue;
-                            sr.ReadData(ref dValue); place.R_EarlierCruisingSpeed = dValue;
-                            sr.ReadData(ref dValue); place.R_LaterCruisingSpeed = dValue;
-                            sr.ReadData(ref iValue); place.R_DwellTime = iValue;
-                            sr.ReadData(ref dValue); place.R_SafetyFactor = dValue;
-                            obj.PlaceList.Add(place);
-                            break;
-                        }
-                        #endregion
-                    case 2: // 站前折返
-                        #region Read Front-Turrnback Station Parameters
-                        {
-                            // 暫存變數
-                            CFrontTurnback place = new CFrontTurnback();
-                            sr.ReadData(ref name); place.Name = name;
-                            sr.ReadData(ref dValue); place.GradeFront = dValue;
-                            sr.ReadData(ref dValue); place.DistanceToCrossover = dValue;
-                            sr.ReadData(ref dValue); place.CrossoverLength = dValue;
-                            sr.ReadData(ref dValue); place.CruisingSpeed = dValue;
-                            sr.ReadData(ref dValue); place.CrossoverSpeedLimit = dValue;
-                            sr.ReadData(ref iValue); place.DwellTime = iValue;
-                            sr.ReadData(ref dValue); place.SafetyFactor = dValue;
-                            sr.ReadData(ref iValue); place.IsAlternate = iValue == 1;
-                            obj.PlaceList.Add(place);
-                            break;
-                        }
-                        #endregion
-                    case 3: // 站後折返
-                        #region Read Rear-Turrnback Station Parameters
-                        {
-                            // 暫存變數
-                            CRearTurnback place = new CRearTurnback();
-                            sr.ReadData(ref name); place.Name = name;
-                            sr.ReadData(ref dValue); place.GradeRear = dValue;
-                            sr.ReadData(ref dValue); place.DistanceToCrossover = dValue;
-                            sr.ReadData(ref dValue); place.CrossoverLength = dValue;
-                            sr.ReadData(ref dValue); place.DistanceToStop = dValue;
-                            sr.ReadData(ref dValue); place.CrossoverSpeedLimit = dValue;
-                            sr.ReadData(ref iValue); place.DwellTime = iValue;
-                            sr.ReadData(ref iValue); place.IsAlternate = iValue == 1;
-                            obj.PlaceList.Add(place);
-                            break;
-                        }
-                        #endregion
-                    case 4: // 月台折返
-                        #region Read Pocket-Turrnback Station Parameters
-                        {
-                            // 暫存變數
-                            CPocketTurnback place = new CPocketTurnback();
-                            sr.ReadData(ref name); place.Name = name;
-                            sr.ReadData(ref dValue); place.GradePocket = dValue;
-                            sr.ReadData(ref dValue); place.DistanceToCrossover = dValue;
-                            sr.ReadData(ref dValue); place.CrossoverLength = dValue;
-                            sr.ReadData(ref dValue); place.DistanceToStop = dValue;
-                            sr.ReadData(ref dValue); place.CrossoverSpeedLimit = dValue;
-                            sr.ReadData(ref iValue); place.DwellTime = iValue;
-                            obj.PlaceList.Add(place);
-                            break;
-                        }
-                        #endregion
-                    case 5: // 銜接點
-                        #region Read Junction Station Parameters
-                        {
-                            // 暫存變數
-                            CJunction place = new CJunction();
-                            sr.ReadData(ref name); place.Name = name;
-                            sr.ReadData(ref dValue); place.GradeMain = dValue;
-                            sr.ReadData(ref dValue); place.GradeSide = dValue;
-                            sr.ReadData(ref dValue); place.CrossoverLength = dValue;
-                            sr.ReadData(ref dValue); place.CruisingSpeedMain = dValue;
-                            sr.ReadData(ref dValue); place.CruisingSpeedSide = dValue;
-                            sr.ReadData(ref dValue); place.CrossoverSpeedLimit = dValue;
-                            sr.ReadData(ref dValue); place.SafetyFactorMain = dValue;
-                            sr.ReadData(ref dValue); place.SafetyFactorSide = dValue;
-                            sr.ReadData(ref dValue); place.RatioMain = dValue;
-                            obj.PlaceList.Add(place);
-                            break;
-                        }
-                        #endregion
-                    default: // 若參數異常則跳行
-                        {
-                            sr.ReadLine(ref name);
-                            break;
-                        }
-                }
-            }
-            #endregion
+                // 讀取數值暫存區
+                int iValue = 0;
+                double dValue = 0;
 
-            // 關閉檔案
-            sr.Close();
+                #region Read Global Parameters
+                sr.ReadData(ref iValue); obj.Global.ReactionTime = iValue;
+                sr.ReadData(ref iValue); obj.Global.InterchangeTime = iValue;
+                sr.ReadData(ref dValue); obj.Global.MarginRate = dValue;
+                sr.ReadData(ref dValue); obj.Global.TrainPHF = dValue;
+                #endregion
+                #region Read Train Parameters
+                sr.ReadData(ref dValue); obj.Train.Acceleration = dValue;
+                sr.ReadData(ref dValue); obj.Train.Deceleration = dValue;
+                sr.ReadData(ref dValue); obj.Train.BrakeEffect = dValue;
+                sr.ReadData(ref dValue); obj.Train.Length = dValue;
+                sr.ReadData(ref iValue); obj.Train.LoadFactor = iValue;
+                sr.ReadData(ref iValue); obj.Train.SeatSum = iValue;
+                sr.ReadData(ref dValue); obj.Train.StandArea = dValue;
+                #endregion
+                #region Read Space Point Parameters
+                int total = 0, type = 0;// 空間參考點總數、空間參考點型式
+                string name = null;    // 空間參考點名稱
+                sr.ReadData(ref total);
+                // 讀取每個空間參考點資料
+                for (int i = 0; i < total; i++)
+                {
+                    sr.ReadData(ref type);
+                    switch (type)
+                    {
+                        case 1: // 中間站
+                            #region Read Middle Station Parameters
+                            {
+                                // 暫存變數
+                                CStation place = new CStation();
+                                sr.ReadData(ref name); place.Name = name;
+                                sr.ReadData(ref dValue); place.GradeIn = dValue;
+                                sr.ReadData(ref dValue); place.GradeOut = dValue;
+                                sr.ReadData(ref dValue); place.DistanceToSignal = dValue;
+                                sr.ReadData(ref dValue); place.Overlap = dValue;
+                                sr.ReadData(ref dValue); place.EarlierCruisingSpeed = dValue;
+                                sr.ReadData(ref dValue); place.LaterCruisingSpeed = dValue;
+                                sr.ReadData(ref iValue); place.DwellTime = iValue;
+                                sr.ReadData(ref dValue); place.SafetyFactor = dValue;
+                                sr.ReadData(ref dValue); place.R_GradeIn = dValue;
+                                sr.ReadData(ref dValue); place.R_GradeOut = dValue;
+                                sr.ReadData(ref dValue); place.R_DistanceToSignal = dValue;
+                                sr.ReadData(ref dValue); place.R_Overlap = dValue;
+                                sr.ReadData(ref dValue); place.R_EarlierCruisingSpeed = dValue;
+                                sr.ReadData(ref dValue); place.R_LaterCruisingSpeed = dValue;
+                                sr.ReadData(ref iValue); place.R_DwellTime = iValue;
+                                sr.ReadData(ref dValue); place.R_SafetyFactor = dValue;
+                                obj.PlaceList.Add(place);
+                                break;
+                            }
+                            #endregion
+                        case 2: // 站前折返
+                            #region Read Front-Turrnback Station Parameters
+                            {
+                                // 暫存變數
+                                CFrontTurnback place = new CFrontTurnback();
+                                sr.ReadData(ref name); place.Name = name;
+                                sr.ReadData(ref dValue); place.GradeFront = dValue;
+                                sr.ReadData(ref dValue); place.DistanceToCrossover = dValue;
+                                sr.ReadData(ref dValue); place.CrossoverLength = dValue;
+                                sr.ReadData(ref dValue); place.CruisingSpeed = dValue;
+                                sr.ReadData(ref dValue); place.CrossoverSpeedLimit = dValue;
+                                sr.ReadData(ref iValue); place.DwellTime = iValue;
+                                sr.ReadData(ref dValue); place.SafetyFactor = dValue;
+                                sr.ReadData(ref iValue); place.IsAlternate = iValue == 1;
+                                obj.PlaceList.Add(place);
+                                break;
+                            }
+                            #endregion
+                        case 3: // 站後折返
+                            #region Read Rear-Turrnback Station Parameters
+                            {
+                                // 暫存變數
+                                CRearTurnback place = new CRearTurnback();
+                                sr.ReadData(ref name); place.Name = name;
+                                sr.ReadData(ref dValue); place.GradeRear = dValue;
+                                sr.ReadData(ref dValue); place.DistanceToCrossover = dValue;
+                                sr.ReadData(ref dValue); place.CrossoverLength = dValue;
+                                sr.ReadData(ref dValue); place.DistanceToStop = dValue;
+                                sr.ReadData(ref dValue); place.CrossoverSpeedLimit = dValue;
+                                sr.ReadData(ref iValue); place.DwellTime = iValue;
+                                sr.ReadData(ref iValue); place.IsAlternate = iValue == 1;
+                                obj.PlaceList.Add(place);
+                                break;
+                            }
+                            #endregion
+                        case 4: // 月台折返
+                            #region Read Pocket-Turrnback Station Parameters
+                            {
+                                // 暫存變數
+                                CPocketTurnback place = new CPocketTurnback();
+                                sr.ReadData(ref name); place.Name = name;
+                                sr.ReadData(ref dValue); place.GradePocket = dValue;
+                                sr.ReadData(ref dValue); place.DistanceToCrossover = dValue;
+                                sr.ReadData(ref dValue); place.CrossoverLength = dValue;
+                                sr.ReadData(ref dValue); place.DistanceToStop = dValue;
+                                sr.ReadData(ref dValue); place.CrossoverSpeedLimit = dValue;
+                                sr.ReadData(ref iValue); place.DwellTime = iValue;
+                                obj.PlaceList.Add(place);
+                                break;
+                            }
+                            #endregion
+                        case 5: // 銜接點
+                            #region Read Junction Station Parameters
+                            {
+                                // 暫存變數
+                                CJunction place = new CJunction();
+                                sr.ReadData(ref name); place.Name = name;
+                                sr.ReadData(ref dValue); place.GradeMain = dValue;
+                                sr.ReadData(ref dValue); place.GradeSide = dValue;
+                                sr.ReadData(ref dValue); place.CrossoverLength = dValue;
+                                sr.ReadData(ref dValue); place.CruisingSpeedMain = dValue;
+                                sr.ReadData(ref dValue); place.CruisingSpeedSide = dValue;
+                                sr.ReadData(ref dValue); place.CrossoverSpeedLimit = dValue;
+                                sr.ReadData(ref dValue); place.SafetyFactorMain = dValue;
+                                sr.ReadData(ref dValue); place.SafetyFactorSide = dValue;
+                                sr.ReadData(ref dValue); place.RatioMain = dValue;
+                                obj.PlaceList.Add(place);
+                                break;
+                            }
+                            #endregion
+                        default: // 若參數異常則跳行
+                            {
+                                sr.ReadLine(ref name);
+                                break;
+                            }
+                    }
+                }
+                #endregion
+            }
+            finally
+            {
+                // 關閉檔案
+                sr.Close();
+            }
 
             // 回傳CCase
             return obj;
@@ -403,8 +440,14 @@ namespace Jaldavo.Transportation.URCS.Components
         {
             XmlSerializer serializer = new XmlSerializer(typeof(CCase));
             FileStream stream = new FileStream(fileName, FileMode.Create);
-            serializer.Serialize(stream, obj);
-            stream.Close();
+            try
+            {
+                serializer.Serialize(stream, obj);
+            }
+            finally
+            {
+                stream.Close();
+            }
         }
 
         /// <summary>
@@ -416,13 +459,20 @@ namespace Jaldavo.Transportation.URCS.Components
         {
             XmlSerializer serializer = new XmlSerializer(typeof(CCase));
             FileStream stream = new FileStream(fileName, FileMode.Open);
-            XmlReaderSettings settings = new XmlReaderSettings();
-            settings.DtdProcessing = DtdProcessing.Prohibit;
-            settings.XmlResolver = null;
-            XmlReader reader = XmlReader.Create(stream, settings);
-            CCase obj = (CCase)serializer.Deserialize(reader);
-            reader.Close();
-            stream.Close();
+            CCase obj;
+            try
+            {
+                XmlReaderSettings settings = new XmlReaderSettings();
+                settings.DtdProcessing = DtdProcessing.Prohibit;
+                settings.XmlResolver = null;
+                XmlReader reader = XmlReader.Create(stream, settings);
+                obj = (CCase)serializer.Deserialize(reader);
+                reader.Close();
+            }
+            finally
+            {
+                stream.Close();
+            }
             return obj;
         }
         #endregion

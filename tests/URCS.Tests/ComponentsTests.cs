@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using Jaldavo.Transportation.URCS.Components;
 using Xunit;
 
@@ -25,6 +27,11 @@ namespace URCS.Tests
 
             CaseFactory.AssertSameCase(original, CIO.LoadXML(xml));
             CaseFactory.AssertSameCase(original, CIO.Deserialize(bin));
+
+            // A binary file of other types is refused before any of them is made.
+            using (FileStream stream = File.Create(bin))
+                new BinaryFormatter().Serialize(stream, new System.Collections.ArrayList { 1 });
+            Assert.Throws<SerializationException>(() => CIO.Deserialize(bin));
         }
 
         [Fact]
