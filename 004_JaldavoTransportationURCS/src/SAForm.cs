@@ -428,7 +428,8 @@ namespace Jaldavo.Transportation.URCS
                 saveFileDialog.Filter = "敏感度分析結果圖檔(*.bmp)|*.bmp|敏感度分析結果圖檔(*.wmf)|*.wmf";
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    c1Chart.SaveImage(saveFileDialog.FileName, ImageFormat.Bmp);
+                    // The second file type is the metafile.
+                    c1Chart.SaveImage(saveFileDialog.FileName, saveFileDialog.FilterIndex == 2 ? ImageFormat.Wmf : ImageFormat.Bmp);
                 }
             }
         }

@@ -50,12 +50,76 @@ namespace C1.Win.C1Chart
         public void BeginInit() { }
         public void EndInit() { Invalidate(); }
 
-        /// <summary>Saves the picture as painted to a file.</summary>
+        /// <summary>
+        /// Saves the picture as painted to a file: a Windows metafile holds it as one bitmap, any
+        /// other format is written by the bitmap itself.
+        /// </summary>
         public void SaveImage(string fileName, ImageFormat format)
         {
             using (Bitmap bitmap = Render())
             {
-                bitmap.Save(fileName, format);
+                if (format.Equals(ImageFormat.Wmf))
+                    File.WriteAllBytes(fileName, ToMetafile(bitmap));
+                else
+                    bitmap.Save(fileName, format);
+            }
+        }
+
+        /// <summary>
+        /// A placeable Windows metafile of one record that stretches the bitmap, as a 24-bit DIB,
+        /// over a window of its own size.
+        /// </summary>
+        private static byte[] ToMetafile(Bitmap bitmap)
+        {
+            short w = (short)bitmap.Width, h = (short)bitmap.Height;
+            // BITMAPINFOHEADER (size, width, height, one plane, 24 bits, no compression), then the
+            // rows from the bottom up, each padded to 4 bytes and blue first.
+            int stride = (w * 3 + 3) / 4 * 4;
+            byte[] dib = new byte[40 + stride * h];
+            BitConverter.GetBytes(40).CopyTo(dib, 0);
+            BitConverter.GetBytes((int)w).CopyTo(dib, 4);
+            BitConverter.GetBytes((int)h).CopyTo(dib, 8);
+            BitConverter.GetBytes((short)1).CopyTo(dib, 12);
+            BitConverter.GetBytes((short)24).CopyTo(dib, 14);
+            for (int y = 0; y < h; y++)
+                for (int x = 0; x < w; x++)
+                {
+                    Color c = bitmap.GetPixel(x, h - 1 - y);
+                    int i = 40 + y * stride + x * 3;
+                    dib[i] = c.B;
+                    dib[i + 1] = c.G;
+                    dib[i + 2] = c.R;
+                }
+            int stretchWords = 14 + dib.Length / 2;
+            using (MemoryStream wmf = new MemoryStream())
+            using (BinaryWriter o = new BinaryWriter(wmf))
+            {
+                // Placeable header: key, handle, bounding box, units an inch, reserved, then the
+                // XOR of those ten words.
+                ushort[] placeable = { 0xCDD7, 0x9AC6, 0, 0, 0, (ushort)w, (ushort)h, 96, 0, 0 };
+                ushort checksum = 0;
+                foreach (ushort word in placeable)
+                {
+                    o.Write(word);
+                    checksum ^= word;
+                }
+                o.Write(checksum);
+                // Header: kept in memory, 9 words, version 3.0, size in words, no objects, the
+                // largest record, no parameters.
+                o.Write((ushort)1); o.Write((ushort)9); o.Write((ushort)0x0300);
+                o.Write(9 + 5 + 5 + stretchWords + 3); o.Write((ushort)0); o.Write(stretchWords); o.Write((ushort)0);
+                // SETWINDOWORG 0,0 and SETWINDOWEXT, y before x.
+                o.Write(5); o.Write((ushort)0x020B); o.Write((short)0); o.Write((short)0);
+                o.Write(5); o.Write((ushort)0x020C); o.Write(h); o.Write(w);
+                // STRETCHDIB: SRCCOPY, RGB colours, source then destination as height, width, y, x.
+                o.Write(stretchWords); o.Write((ushort)0x0F43); o.Write(0x00CC0020); o.Write((ushort)0);
+                o.Write(h); o.Write(w); o.Write((short)0); o.Write((short)0);
+                o.Write(h); o.Write(w); o.Write((short)0); o.Write((short)0);
+                o.Write(dib);
+                // EOF
+                o.Write(3); o.Write((ushort)0);
+                o.Flush();
+                return wmf.ToArray();
             }
         }
 

@@ -87,6 +87,25 @@ namespace URCS.Tests
         }
 
         [Fact]
+        public void SavesTheChartInTheFormatPickedInTheDialog()
+        {
+            Choose(0, 15);
+            Get<Button>("btnAnalyse").PerformClick();
+            SaveFileDialog dialog = Field<SaveFileDialog>(form, "saveFileDialog");
+            foreach (int type in new[] { 1, 2 })
+            {
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + (type == 1 ? ".bmp" : ".wmf"));
+                dialog.FileName = file;
+                dialog.FilterIndex = type;
+                DriveDialogs(() => Get<Button>("btnSave").PerformClick(), f => ((Button)f.AcceptButton).PerformClick());
+                byte[] head = System.IO.File.ReadAllBytes(file).Take(type * 2).ToArray();
+                System.IO.File.Delete(file);
+                // A bitmap starts with "BM", a placeable Windows metafile with 0x9AC6CDD7.
+                Assert.Equal(type == 1 ? new byte[] { 0x42, 0x4D } : new byte[] { 0xD7, 0xCD, 0xC6, 0x9A }, head);
+            }
+        }
+
+        [Fact]
         public void CounterClockwiseAnalysesTheReverseValues()
         {
             Choose(0, 15);
