@@ -5,7 +5,7 @@ namespace Jaldavo.Transportation.URCS
 {
 	public partial class CustomForm : System.Windows.Forms.Form
 	{
-		# region Key events of controls in AmendJunctionData
+		# region Key events of the junction limit boxes
 
 		/// <summary>
 		/// Handles both side-road cruising speed boxes, so editing either bound rechecks the whole

@@ -1,15 +1,6 @@
 using System;
-using System.Drawing.Imaging;
-using System.IO.Ports;
-using System.Net.Sockets;
-using System.Timers;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.ComponentModel;
-using System.Data.Common;
-using Microsoft.Win32;
-using System.Media;
-#pragma warning disable 612
 
 namespace Jaldavo.Transportation.URCS
 {
