@@ -4,7 +4,7 @@ namespace Jaldavo.Transportation.URCS
 
     /// <summary>
     /// Holds one Upperbound and one Lowerbound field for each input, and the two fields of a pair
-    /// share the same stem. Reset, SaveSetting and SetSetting each list every pair by hand, except
+    /// share the same stem. Reset, LoadSetting and SetSetting each list every pair by hand, except
     /// that SetSetting leaves out the StationR_ pairs. A new bound therefore needs a line in all
     /// three methods, a DefaultParameter member and a settings property of the same name. Without
     /// these, that bound keeps whatever value it already had on any path that skips it.
@@ -63,9 +63,9 @@ namespace Jaldavo.Transportation.URCS
         public double StationSafetyFactorLowerbound;
         /// <summary>
         /// The StationR_ bounds have no settings or DefaultParameter entries of their own. Reset
-        /// and SaveSetting copy them from the Station values, and SetSetting never writes them. A
+        /// and LoadSetting copy them from the Station values, and SetSetting never writes them. A
         /// change made to a StationR_ bound stays in this object only. The next Reset or
-        /// SaveSetting replaces it with the matching Station value.
+        /// LoadSetting replaces it with the matching Station value.
         /// </summary>
         public double StationR_GradeInUpperbound;
         public double StationR_GradeInLowerbound;
@@ -151,7 +151,7 @@ namespace Jaldavo.Transportation.URCS
 
         /// <summary>
         /// A new instance starts from the built-in defaults, not from the stored user settings. To
-        /// get the stored limits, call SaveSetting after construction. A deserialized instance ends
+        /// get the stored limits, call LoadSetting after construction. A deserialized instance ends
         /// up with the serialized values, not these defaults.
         /// </summary>
         public Boundary()
@@ -287,7 +287,7 @@ namespace Jaldavo.Transportation.URCS
         /// field is overwritten. A setting with no saved user value returns the default declared
         /// for it in the settings definition.
         /// </summary>
-        public void SaveSetting()
+        public void LoadSetting()
         {
             // The first read of Settings.Default loads the stored user settings. Any failure while
             // loading them surfaces here.
@@ -454,7 +454,7 @@ namespace Jaldavo.Transportation.URCS
             Properties.Settings.Default.StationSafetyFactorUpperbound = this.StationSafetyFactorUpperbound;
             Properties.Settings.Default.StationSafetyFactorLowerbound = this.StationSafetyFactorLowerbound;
             // This jumps straight from the Station bounds to FTurnback, so the StationR_ bounds
-            // are not written. The next SaveSetting will give them the Station values written just
+            // are not written. The next LoadSetting will give them the Station values written just
             // above.
             Properties.Settings.Default.FTurnbackGradeFrontUpperbound = this.FTurnbackGradeFrontUpperbound;
             Properties.Settings.Default.FTurnbackGradeFrontLowerbound = this.FTurnbackGradeFrontLowerbound;

@@ -334,7 +334,7 @@ namespace Jaldavo.Transportation.URCS
         public double CruisingSpeedSide =>
             double.Parse(this.tbCruisingSpeedSide.Text);
 
-        public double RatioSide =>
+        public double RatioMain =>
             double.Parse(this.tbRatioMain.Text);
 
         /// <summary>
