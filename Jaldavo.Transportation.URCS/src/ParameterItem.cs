@@ -37,9 +37,8 @@ namespace Jaldavo.Transportation.URCS {
         }
 
         public bool IsInt {
-            // The object cast compares references, bypassing any == overload on iVariable; a null
-            // iVar means decimal.
-            get { return (object)this.iVar != null; }
+            // A null iVar means decimal.
+            get { return this.iVar != null; }
         }
 
         public ParameterItem(string n, string u, double oriValue, dVariable var) {

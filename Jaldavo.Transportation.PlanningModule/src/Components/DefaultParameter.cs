@@ -23,23 +23,23 @@ namespace Jaldavo.Transportation.PlanningModule.Components
         /// With the 30 min round trip default, this gives 1800/300+1 = 7 operating trains.
         /// </summary>
         public const int HeadwayDefault = 300;                  // 營運班距預設值(秒)
-        public const int HeadwayUpperbound = 2147483647;        // 營運班距上限(秒)
+        public const int HeadwayUpperbound = int.MaxValue;      // 營運班距上限(秒)
         /// <summary>
         /// The lower bound is 1 because the headway is a divisor in Kernel.CalFleetSize and
         /// Kernel.CalLoadFactor.
         /// </summary>
         public const int HeadwayLowerbound = 1;                 // 營運班距下限(秒)
         public const int BackupDefault = 10;                    // 備用率預設值(%)
-        public const int BackupUpperbound = 2147483647;         // 備用率上限(%)
+        public const int BackupUpperbound = int.MaxValue;       // 備用率上限(%)
         public const int BackupLowerbound = 0;                  // 備用率下限(%)
         public const int SeatSumDefault = 250;                  // 全列車座位總數預設值(個)
-        public const int SeatSumUpperbound = 2147483647;        // 全列車座位總數上限(個)
+        public const int SeatSumUpperbound = int.MaxValue;      // 全列車座位總數上限(個)
         public const int SeatSumLowerbound = 0;                 // 全列車座位總數下限(個)
         public const double StandAreaDefault = 250.0;           // 全列車站立面積預設值(平方公尺)
-        public const double StandAreaUpperbound = 2147483647;   // 全列車站立面積上限(平方公尺)
+        public const double StandAreaUpperbound = int.MaxValue; // 全列車站立面積上限(平方公尺)
         public const double StandAreaLowerbound = 0.0;          // 全列車站立面積下限(平方公尺)
         public const int LoadFactorDefault = 6;                 // 載客密度預設值(人數／平方公尺)
-        public const int LoadFactorUpperbound = 2147483647;     // 載客密度上限(人數／平方公尺)
+        public const int LoadFactorUpperbound = int.MaxValue;   // 載客密度上限(人數／平方公尺)
         public const int LoadFactorLowerbound = 0;              // 載客密度下限(人數／平方公尺)
         /// <summary>
         /// This is a fraction from 0.25 to 1.0, not a whole percent. Kernel multiplies capacity by

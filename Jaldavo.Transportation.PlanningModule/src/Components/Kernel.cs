@@ -176,10 +176,10 @@ namespace Jaldavo.Transportation.PlanningModule.Components
         /// </summary>
         public void CalFleetSize()
         {
-            int temp = runTripTimeH * 3600 + runTripTimeM * 60 + runTripTimeS;
+            int runTripTime = runTripTimeH * 3600 + runTripTimeM * 60 + runTripTimeS;
             // Integer division drops the remainder, and the +1 adds a train even when the division
             // is exact.
-            operationalNum = temp / headway + 1;
+            operationalNum = runTripTime / headway + 1;
 
             // The +1 rounds the spare count up, so any nonzero rate gives at least one spare. That
             // is why a zero rate is forced back to 0 below.
@@ -229,7 +229,7 @@ namespace Jaldavo.Transportation.PlanningModule.Components
             foreach (ExpectTraffic e in expectList)
             {
                 factor.sectionName = e.sectionName;
-                factor.factor = (double)e.traffic / (double)hourTrain;
+                factor.factor = (double)e.traffic / hourTrain;
                 factorList.Add(factor);
             }
             return factorList;
